@@ -1,0 +1,28 @@
+using System;
+
+namespace Autodesk.Revit
+{
+	internal partial class ManagedAddInDataScope : IDisposable
+	{
+		private unsafe AddInDataScope* m_pDataScope;
+
+		public unsafe ManagedAddInDataScope()
+		{
+			m_pDataScope = null;
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				ReleaseDataScope();
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using System.Runtime;
+using System.Runtime.CompilerServices;
+internal enum ManagedProxyToNativeOption
+{
+    NullForbidden,
+    NullAllowed
+}
