@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace Autodesk.Revit
 {
@@ -8,6 +9,12 @@ namespace Autodesk.Revit
 
 		public unsafe ManagedAddInDataScope()
 		{
+			m_pDataScope = null;
+		}
+
+		private unsafe void ReleaseDataScope()
+		{
+			NativeMemory.Free(m_pDataScope);
 			m_pDataScope = null;
 		}
 

@@ -1,0 +1,6 @@
+using System.Runtime.CompilerServices;
+
+[NativeCppClass]
+internal struct AFX_MODULE_STATE
+{
+}
