@@ -1,4 +1,4 @@
-// Stand-in for the host CAD program's API (namespaces Autodesk.Revit.UI, .Attributes, .ApplicationServices): only what the add-in and the example call.
+// Stand-in for the host CAD program's API (namespaces Autodesk.Revit.UI and .Attributes): only what the add-in and the example call.
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 
@@ -86,12 +86,5 @@ namespace Autodesk.Revit.Attributes
         public TransactionAttribute(TransactionMode mode)
         {
         }
-    }
-}
-
-namespace Autodesk.Revit.ApplicationServices
-{
-    public class Application
-    {
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.ApplicationServices;
 using Microsoft.FSharp.Core;
 
 namespace App.ViewFilters
