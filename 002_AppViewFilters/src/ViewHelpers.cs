@@ -7,35 +7,28 @@ namespace App.ViewFilters
 {
     internal static class ViewHelpers{
         [Serializable]
-        internal sealed class Is3DViewFilter : FSharpFunc<UIView, System.Boolean> {
+        internal sealed class Is3DViewFilter : FSharpFunc<UIView, bool> {
             public UIDocument uidoc;
 
             internal Is3DViewFilter(UIDocument uidoc) {
                 this.uidoc = uidoc;
             }
 
-            public override System.Boolean Invoke(UIView uiv) {
-            var id = uiv.ViewId;
-            var e = uidoc.Document.GetElement(id);
-            var view3D = e as View3D;
-            if (view3D != null) {
-                return true;
-            };
-            return false;
+            public override bool Invoke(UIView uiv) {
+            return uidoc.Document.GetElement(uiv.ViewId) is View3D;
             }
         }
         
         [Serializable]
-        internal sealed class ViewNotEqualFilter : FSharpFunc<UIView, System.Boolean> {
+        internal sealed class ViewNotEqualFilter : FSharpFunc<UIView, bool> {
             public View vAct;
 
             internal ViewNotEqualFilter(View vAct) {
                 this.vAct = vAct;
             }
 
-            public override System.Boolean Invoke(UIView uiv) {
-            var id = uiv.ViewId;
-            return !LanguagePrimitives.HashCompare.GenericEqualityIntrinsic<ElementId>(id, ((Element)vAct).Id);
+            public override bool Invoke(UIView uiv) {
+            return !uiv.ViewId.Equals(vAct.Id);
             }
         }
         
@@ -50,11 +43,9 @@ namespace App.ViewFilters
             }
 
             public override Unit Invoke(UIView uiv) {
-            var id = uiv.ViewId;
-            var e = uidoc.Document.GetElement(id);
-            ((View3D)e).SetSectionBox(bbxAct);
+            ((View3D)uidoc.Document.GetElement(uiv.ViewId)).SetSectionBox(bbxAct);
             uiv.ZoomToFit();
-            return (Unit)null;
+            return null;
             }
         }
     }
